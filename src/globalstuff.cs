@@ -3,6 +3,8 @@ using UnityEngine;
 [System.Serializable]
 public partial class globalstuff : MonoBehaviour
 {
+    public AudioClip myClip;
+    static public AudioClip clip;
 
     public void Start()
     {

@@ -3,6 +3,8 @@ using UnityEngine;
 [System.Serializable]
 public partial class titlescreen : MonoBehaviour
 {
+    public AudioClip clip;
+    public Texture2D icon;
 
     public void Start()
     {

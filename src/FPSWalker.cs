@@ -1,0 +1,7 @@
+using UnityEngine;
+
+[System.Serializable]
+public class FPSWalker : MonoBehaviour
+{
+    static public int totalradios;
+}
