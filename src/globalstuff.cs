@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public partial class globalstuff : MonoBehaviour
+public class globalstuff : MonoBehaviour
 {
     public AudioClip myClip;
     static public AudioClip clip;

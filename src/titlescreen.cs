@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public partial class titlescreen : MonoBehaviour
+public class titlescreen : MonoBehaviour
 {
     public AudioClip clip;
     public Texture2D icon;
